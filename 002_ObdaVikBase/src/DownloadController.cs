@@ -7,7 +7,8 @@ namespace ObdaVik.Base
 	{
 		Application = 1,
 		Filter = 0x02,
-		ApplicationList = 0x03
+		ApplicationList = 0x03,
+		PCUpdate = 0x04
 	}
 
 	public delegate void DownloadProgressHandler(int bytesRead, int totalBytes);

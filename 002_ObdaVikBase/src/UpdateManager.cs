@@ -82,7 +82,7 @@ namespace ObdaVik.Base
 			newUrl.idUser = Convert.ToInt32( vectorData[1]);
 			newUrl.URL = vectorData[2];
 			newUrl.Classificacao = Convert.ToInt32( vectorData[3]);
-			newUrl.Flag = Convert.ToByte ( vectorData[3]);
+			newUrl.Flag = Convert.ToByte ( vectorData[4]);
 
 			return newUrl;
 		}
@@ -134,7 +134,7 @@ namespace ObdaVik.Base
 			
 			sr.Close( );
 
-			if ( type.CompareTo(UpdateType.AplicationUpdate) == 0)
+			if ( type.CompareTo(UpdateType.ApplicationList) == 0)
 			{
 				nmValues.Instance.cnVersionAPPs = version;
 			}
@@ -142,7 +142,7 @@ namespace ObdaVik.Base
 			{
 				nmValues.Instance.cnVersionPCs = version;
 			}
-			else if (type.CompareTo( UpdateType.URLUpdate) == 0)
+			else if (type.CompareTo( UpdateType.Filter) == 0)
 			{
 				nmValues.Instance.cnVersionURLs = version;
 			}
