@@ -312,7 +312,7 @@ namespace ObdaVik
 				{
 					UpdateFile uFile = updates[i];
 
-					if (uFile.UpdateType == UpdateType.VersioConfig)
+					if (uFile.UpdateType == UpdateType.Application)
 					{
 						iPos = i;
 						continue;
@@ -328,7 +328,7 @@ namespace ObdaVik
 				{
 					UpdateFile uFile = updates[i];
 
-					if (uFile.UpdateType != UpdateType.VersioConfig)
+					if (uFile.UpdateType != UpdateType.Application)
 					{
 						File.Delete(uFile.FilePath);
 						uFile.FilePath = null;

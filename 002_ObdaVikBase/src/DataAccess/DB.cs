@@ -4,13 +4,24 @@ using Mono.Data.Sqlite;
 
 namespace ObdaVik.DataAccess
 {
+	/// <summary>
+	/// The data file (SQLite). Each table is reached through its own property; every call opens
+	/// the file, runs its SQL with @parameters and closes it again.
+	/// </summary>
 	public class DB
 	{
 		#region Singleton
 
+		/// <summary>
+		/// May hold backslashes (nmValues builds it as DataPath + "\\nmmdb.mdb"); they are turned
+		/// into '/' when the file is opened. Setting it makes the next Instance use the new file.
+		/// </summary>
 		public static string DataFilePath
 		{
-			get { return sm_DataFilePath; }
+			get
+			{
+				return sm_DataFilePath;
+			}
 			set
 			{
 				lock (sm_SyncRoot)
@@ -61,12 +72,16 @@ namespace ObdaVik.DataAccess
 			m_tUserData = new tUserData(this);
 		}
 
+		/// <summary>
+		/// Empties the logs (programs run, pages visited, screen captures, conversations). Users,
+		/// rules, contacts and their ratings, settings and the login stay.
+		/// </summary>
 		public void ClearLogs()
 		{
-			throw new NotImplementedException();
+			Execute("DELETE FROM tLogPrograma; DELETE FROM tLogURL; DELETE FROM tImagem; DELETE FROM tConversa;");
 		}
 
-		#region Tables
+		#region Tabelas
 
 		public tAplicacaoData tAplicacaoData { get { return m_tAplicacaoData; } }
 		public tContactoData tContactoData { get { return m_tContactoData; } }
@@ -91,6 +106,74 @@ namespace ObdaVik.DataAccess
 		private tPalChaveData m_tPalChaveData;
 		private tURLData m_tURLData;
 		private tUserData m_tUserData;
+
+		#endregion
+
+		#region Comandos
+		// The parameters are given as name, value pairs: ("@idUser", 3, "@URL", "a.com").
+
+		private SqliteCommand CreateCommand(SqliteConnection cn, string sql, object[] parametros)
+		{
+			SqliteCommand cmd = cn.CreateCommand();
+			cmd.CommandText = sql;
+			for (int i = 0; i < parametros.Length; i += 2)
+				cmd.Parameters.AddWithValue((string) parametros[i], parametros[i + 1] ?? DBNull.Value);
+			return cmd;
+		}
+
+		/// <summary>
+		/// Returns the number of rows changed.
+		/// </summary>
+		internal int Execute(string sql, params object[] parametros)
+		{
+			using (SqliteConnection cn = new SqliteConnection(m_ConnectionString))
+			{
+				cn.Open();
+				return CreateCommand(cn, sql, parametros).ExecuteNonQuery();
+			}
+		}
+
+		/// <summary>
+		/// Returns the first column of the first row, null when there is no row.
+		/// </summary>
+		internal object Scalar(string sql, params object[] parametros)
+		{
+			using (SqliteConnection cn = new SqliteConnection(m_ConnectionString))
+			{
+				cn.Open();
+				return CreateCommand(cn, sql, parametros).ExecuteScalar();
+			}
+		}
+
+		/// <summary>
+		/// Whole numbers come back from SQLite as Int64 (computed columns of an empty result as
+		/// Object); the panels read them as Int32, so those columns are made Int32.
+		/// </summary>
+		internal DataTable GetDataTable(string sql, params object[] parametros)
+		{
+			DataTable dt = new DataTable();
+			using (SqliteConnection cn = new SqliteConnection(m_ConnectionString))
+			{
+				cn.Open();
+				using (SqliteDataReader dr = CreateCommand(cn, sql, parametros).ExecuteReader())
+				{
+					for (int i = 0; i < dr.FieldCount; i++)
+					{
+						Type tipo = dr.GetFieldType(i);
+						dt.Columns.Add(dr.GetName(i), tipo == typeof(long) || tipo == typeof(object) ? typeof(int) : tipo);
+					}
+
+					object[] valores = new object[dr.FieldCount];
+					while (dr.Read())
+					{
+						dr.GetValues(valores);
+						dt.Rows.Add(valores);
+					}
+				}
+			}
+			dt.AcceptChanges();
+			return dt;
+		}
 
 		#endregion
 	}

@@ -1,9 +1,11 @@
 using System;
 using System.Data;
-using ObdaVik.Common;
 
 namespace ObdaVik.DataAccess
 {
+	/// <summary>
+	/// Chat conversations (RTF text as bytes), each with its contact.
+	/// </summary>
 	public class tConversaData
 	{
 		private DB db;
@@ -13,9 +15,39 @@ namespace ObdaVik.DataAccess
 			this.db = db;
 		}
 
-		public DataTable GetAsDataTableForListing(DateTime from, int idUser) { throw new NotImplementedException(); }
-		public int GetCountForSumary(DateTime from, int idUser, int categoria) { throw new NotImplementedException(); }
-		public void DeleteConversa(int idConversa, int idContacto) { throw new NotImplementedException(); }
-		public int GetLogSize() { throw new NotImplementedException(); }
+		#region Conversas
+
+		public DataTable GetAsDataTableForListing(DateTime from, int idUser)
+		{
+			return db.GetDataTable("SELECT idConversa, idContacto, idUser, Data, Conversa FROM tConversa "
+				+ "WHERE idUser = @idUser AND Data >= @from ORDER BY Data", "@idUser", idUser, "@from", from);
+		}
+
+		/// <summary>
+		/// Counts the user's conversations since the date whose contact has the rating of the
+		/// category (1 safe, 2 risk, 0 unknown), blocked (+100) or not.
+		/// </summary>
+		public int GetCountForSumary(DateTime from, int idUser, int categoria)
+		{
+			return Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM tConversa v INNER JOIN tContacto c ON c.idContacto = v.idContacto "
+				+ "WHERE v.idUser = @idUser AND v.Data >= @from AND c.Classificacao IN (@categoria, @categoria + 100)",
+				"@idUser", idUser, "@from", from, "@categoria", categoria));
+		}
+
+		public void DeleteConversa(int idConversa, int idContacto)
+		{
+			db.Execute("DELETE FROM tConversa WHERE idConversa = @idConversa AND idContacto = @idContacto",
+				"@idConversa", idConversa, "@idContacto", idContacto);
+		}
+
+		/// <summary>
+		/// Bytes of the stored conversations.
+		/// </summary>
+		public int GetLogSize()
+		{
+			return Convert.ToInt32(db.Scalar("SELECT COALESCE(SUM(length(Conversa)), 0) FROM tConversa"));
+		}
+
+		#endregion
 	}
 }
