@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Resources;
 using System.Reflection;
-using agToolbox;
 using ObdaVik.Base;
-using ObdaVik.BLL;
 using ObdaVik.DataAccess;
 using ObdaVik.Common;
 

@@ -1146,6 +1146,7 @@ namespace ObdaVik
 			this.tbrMain.Visible = ((bool)(resources.GetObject("tbrMain.Visible")));
 			this.tbrMain.Wrappable = ((bool)(resources.GetObject("tbrMain.Wrappable")));
 			this.tbrMain.MouseLeave += new System.EventHandler(this.tbrMain_MouseLeave);
+			this.tbrMain.ButtonClick += new System.Windows.Forms.ToolBarButtonClickEventHandler(this.tbrMain_ButtonClick);
 			// 
 			// tbbMRefresh
 			// 

@@ -251,7 +251,7 @@ namespace ObdaVik
 			this.helpProvider.SetShowHelp(this.lstURLs, ((bool)(resources.GetObject("lstURLs.ShowHelp"))));
 			this.lstURLs.Size = ((System.Drawing.Size)(resources.GetObject("lstURLs.Size")));
 			this.lstURLs.TabIndex = ((int)(resources.GetObject("lstURLs.TabIndex")));
-			this.lstURLs.ValueMember = "idPalavra";
+			this.lstURLs.ValueMember = "idURL";
 			this.lstURLs.Visible = ((bool)(resources.GetObject("lstURLs.Visible")));
 			this.lstURLs.SelectedIndexChanged += new System.EventHandler(this.lstURLs_SelectedIndexChanged);
 			// 

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObdaVik.Common;
 using ObdaVik.DataAccess;
-using ObdaVik.Base.Mamma;
-using ObdaVik.Base.DAC;
 namespace ObdaVik
 {
 	/// <summary>

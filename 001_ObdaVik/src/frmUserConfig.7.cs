@@ -11,10 +11,6 @@ namespace ObdaVik
     using ObdaVik.Base;
     using ObdaVik.DataAccess;
 
-	using AGLib.Chkbox;
-	using AGLib.RegistryManager;
-	using AGLib.Password;
-
     public partial class frmUserConfig : System.Windows.Forms.Form
 	{
         /// <summary>
@@ -76,7 +72,7 @@ namespace ObdaVik
             this.lstUrlsPermitidos.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("lstUrlsPermitidos.BackgroundImage")));
             this.lstUrlsPermitidos.ColumnWidth = ((int)(resources.GetObject("lstUrlsPermitidos.ColumnWidth")));
             this.lstUrlsPermitidos.DataSource = this.dvUrlsPermitidos;
-            this.lstUrlsPermitidos.DisplayMember = "idPalavra";
+            this.lstUrlsPermitidos.DisplayMember = "URL";
             this.lstUrlsPermitidos.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lstUrlsPermitidos.Dock")));
             this.lstUrlsPermitidos.Enabled = ((bool)(resources.GetObject("lstUrlsPermitidos.Enabled")));
             this.lstUrlsPermitidos.Font = ((System.Drawing.Font)(resources.GetObject("lstUrlsPermitidos.Font")));
@@ -95,7 +91,7 @@ namespace ObdaVik
             this.helpProvider.SetShowHelp(this.lstUrlsPermitidos, ((bool)(resources.GetObject("lstUrlsPermitidos.ShowHelp"))));
             this.lstUrlsPermitidos.Size = ((System.Drawing.Size)(resources.GetObject("lstUrlsPermitidos.Size")));
             this.lstUrlsPermitidos.TabIndex = ((int)(resources.GetObject("lstUrlsPermitidos.TabIndex")));
-            this.lstUrlsPermitidos.ValueMember = "idPalavra";
+            this.lstUrlsPermitidos.ValueMember = "idURL";
             this.lstUrlsPermitidos.Visible = ((bool)(resources.GetObject("lstUrlsPermitidos.Visible")));
             this.lstUrlsPermitidos.SelectedIndexChanged += new System.EventHandler(this.lstUrlsPermitidos_SelectedIndexChanged);
             this.dvUrlsPermitidos.RowFilter = "Classificacao = 1";

@@ -5,9 +5,8 @@ namespace ObdaVik
 	using System.Windows.Forms;
 	using System.Data;
 	using System.Resources;
-	using AgControls;
+	using System.Runtime.InteropServices;
 	using ObdaVik.DataAccess;
-	using ObdaVik.DataAccess.Base;
 	using ObdaVik.Common.Base;
 	using ObdaVik.Common;
 	using ObdaVik.Base;
@@ -74,14 +73,92 @@ namespace ObdaVik
 			}
 		}
 
+		void AddProgram(int idUser, int classificacao)
+		{
+			if(ofdSelectFile.ShowDialog() != DialogResult.OK)
+				return;
+			if(idUser == 0)
+				idUser = SaveNewUser();
+			tAplicacao __tmp = new tAplicacao();
+			__tmp.idUser = idUser;
+			__tmp.ProgName = System.IO.Path.GetFileName(ofdSelectFile.FileName);
+			__tmp.ProgHash = Utils.ComputeFileHash(ofdSelectFile.FileName);
+			__tmp.Classificacao = classificacao;
+			DB.Instance.tAplicacaoData.OnlineUpdate(__tmp);
+			RefreshPrograms();
+		}
+
+		/// <summary>
+		/// Moves the programs selected in lst to classificacao; 0 removes them.
+		/// </summary>
+		void ChangeProgramsClassf(ListBox lst, int classificacao)
+		{
+			foreach(DataRowView drv in lst.SelectedItems)
+			{
+				int idAplicacao = Convert.ToInt32(drv["idAplicacao"]);
+				if(classificacao == 0)
+					DB.Instance.tAplicacaoData.DeleteByPrimaryKey(idAplicacao);
+				else
+					DB.Instance.tAplicacaoData.SetClassification(idAplicacao, classificacao);
+			}
+			RefreshPrograms();
+		}
+
+		void RefreshPrograms()
+		{
+			DataTable dt = DB.Instance.tAplicacaoData.GetByidUserAsDataTable(CurrentUser.idUser);
+			ShowRows(dvProgramasVe, dt, "Classificacao = 1");
+			ShowRows(dvProgramasA, dt, "Classificacao = 2");
+			ShowRows(dvProgramasV, dt, "Classificacao = 3");
+		}
+
+		/// <summary>
+		/// DataView.Table takes only a table that has a name, and setting it clears the RowFilter,
+		/// so the filter is set again after it.
+		/// </summary>
+		static void ShowRows(DataView dv, DataTable dt, string rowFilter)
+		{
+			dt.TableName = "Table";
+			dv.Table = dt;
+			dv.RowFilter = rowFilter;
+		}
+
+		/// <summary>
+		/// A new user is saved before the first row that belongs to it, so that the row gets its id.
+		/// </summary>
+		int SaveNewUser()
+		{
+			ExtractConfiguration();
+			return CurrentUser.idUser;
+		}
+
 		void InserirURL(string URL, int userID, int Classificacao)
 		{
+			if(userID == 0)
+				userID = SaveNewUser();
 			tURL __tmp = new tURL();
 			__tmp.idUser = userID;
 			__tmp.URL = URL;
 			__tmp.Classificacao = Classificacao;
 			if(DB.Instance.tURLData.OnlineUpdate(__tmp))
 				RefreshURLs();
+		}
+
+		/// <summary>
+		/// dvURLs and dvUrlsPermitidos show the same table through the filters the designer gave them.
+		/// </summary>
+		void RefreshURLs()
+		{
+			DataTable dt = DB.Instance.tURLData.GetByidUserAsDataTable(CurrentUser.idUser);
+			ShowRows(dvURLs, dt, dvURLs.RowFilter);
+			ShowRows(dvUrlsPermitidos, dt, dvUrlsPermitidos.RowFilter);
+		}
+
+		void DeleteURLs(ListBox lst)
+		{
+			foreach(DataRowView drv in lst.SelectedItems)
+				DB.Instance.tURLData.DeleteByPrimaryKey(Convert.ToInt32(drv["idURL"]));
+			RefreshURLs();
 		}
 
 		static bool VerifyURL(string sURL)
@@ -206,12 +283,26 @@ namespace ObdaVik
 
 		void InserirPalavra(string Palavra, int userID, int Classificacao)
 		{
+			if(userID == 0)
+				userID = SaveNewUser();
 			tPalChave __tmp = new tPalChave();
 			__tmp.idUser = userID;
 			__tmp.Palavra = Palavra;
 			__tmp.Classificacao = Classificacao;
 			if(DB.Instance.tPalChaveData.OnlineUpdate(__tmp))
 				this.RefreshKeywords();
+		}
+
+		void RefreshKeywords()
+		{
+			ShowRows(dvPalavrasV, DB.Instance.tPalChaveData.GetByidUserAsDataTable(CurrentUser.idUser), "Classificacao = 3");
+		}
+
+		void DeleteKeywords(ListBox lst)
+		{
+			foreach(DataRowView drv in lst.SelectedItems)
+				DB.Instance.tPalChaveData.DeleteByPrimaryKey(Convert.ToInt32(drv["idPalavra"]));
+			RefreshKeywords();
 		}
 
 
@@ -357,6 +448,46 @@ namespace ObdaVik
 			}
 		}
 
+		/// <summary>
+		/// The names of this machine's user accounts.
+		/// </summary>
+		string[] GetUserList()
+		{
+			IntPtr buffer = IntPtr.Zero;
+			uint read = 0, total = 0;
+			// Level 1, FILTER_NORMAL_ACCOUNT, MAX_PREFERRED_LENGTH
+			NativeMethods.NetUserEnum(IntPtr.Zero, 1, 2, ref buffer, 0xFFFFFFFF, ref read, ref total, IntPtr.Zero);
+			string[] users = new string[read];
+			int size = Marshal.SizeOf(typeof(NativeMethods.USER_INFO_1));
+			for(int i=0;i<users.Length;i++)
+			{
+				NativeMethods.USER_INFO_1 info = (NativeMethods.USER_INFO_1)Marshal.PtrToStructure(new IntPtr(buffer.ToInt64() + i * size), typeof(NativeMethods.USER_INFO_1));
+				users[i] = Marshal.PtrToStringUni(info.usri1_name);
+			}
+			NativeMethods.NetApiBufferFree(buffer);
+			return users;
+		}
+
+		/// <summary>
+		/// Writes name, sex and age into the user (the handlers keep the other settings in it) and
+		/// saves it: a new user (idUser 0) is inserted and gets its id, an existing one is updated.
+		/// </summary>
+		void ExtractConfiguration()
+		{
+			CurrentUser.Nome = cmbNome.Text;
+			CurrentUser.Sexo = radM.Checked;
+			byte idade;
+			if(byte.TryParse(edtIdade.Text, out idade))
+				CurrentUser.Idade = idade;
+			else
+				CurrentUser.IsIdadeNull = true;
+
+			if(CurrentUser.idUser == 0)
+				DB.Instance.tUserData.Insert(CurrentUser);
+			else
+				DB.Instance.tUserData.Update(CurrentUser);
+		}
+
 		private void btnAplicar_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -395,5 +526,157 @@ namespace ObdaVik
 			}
 		}
 
+		#region Settings handlers
+		private void chkLogProgramas_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.LogProgramas = chkLogProgramas.Checked;
+		}
+
+		private void chkLogPaginas_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.LogURLs = chkLogPaginas.Checked;
+		}
+
+		private void chkLogImagens_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.LogImagens = chkLogImagens.Checked;
+			radQI25.Enabled = radQI50.Enabled = radQI60.Enabled = radQI75.Enabled = radQI100.Enabled = chkLogImagens.Checked;
+		}
+
+		private void chkGravarConversas_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.GravarConversas = chkGravarConversas.Checked;
+		}
+
+		private void radQI25_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radQI25.Checked)
+				CurrentUser.ImgQualidade = 25;
+		}
+
+		private void radQI50_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radQI50.Checked)
+				CurrentUser.ImgQualidade = 50;
+		}
+
+		private void radQI60_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radQI60.Checked)
+				CurrentUser.ImgQualidade = 60;
+		}
+
+		private void radQI75_Click(object sender, System.EventArgs e)
+		{
+			if(radQI75.Checked)
+				CurrentUser.ImgQualidade = 75;
+		}
+
+		private void radQI100_Click(object sender, System.EventArgs e)
+		{
+			if(radQI100.Checked)
+				CurrentUser.ImgQualidade = 100;
+		}
+
+		private void cmbVigilancia_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.Configuracao = cmbVigilancia.SelectedIndex;
+		}
+
+		private void chkCapImgVe_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.CaptImgVe = chkCapImgVe.Checked;
+			cmbImgVeInterval.Enabled = chkCapImgVe.Checked;
+		}
+
+		private void cmbImgVeInterval_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ImgVeInterval = cmbImgVeInterval.SelectedIndex;
+		}
+
+		private void chkCapImg_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.CaptImgD = chkCapImg.Checked;
+			cmbImgInterval.Enabled = chkCapImg.Checked;
+		}
+
+		private void cmbImgInterval_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ImgDInterval = cmbImgInterval.SelectedIndex;
+		}
+
+		private void chkCapImgA_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ControlZonaA = chkCapImgA.Checked;
+			cmbImgAInterval.Enabled = chkCapImgA.Checked;
+		}
+
+		private void cmbImgAInterval_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ImgAInterval = cmbImgAInterval.SelectedIndex;
+		}
+
+		private void cmbImgAAcumulado_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ImgAAcumulado = cmbImgAAcumulado.SelectedIndex;
+		}
+
+		/// <summary>
+		/// ImgAAccao: 1 closes the window, 0 does nothing. Both radios' handlers keep it.
+		/// </summary>
+		private void radImgAFecharJanela_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ImgAAccao = radImgAFecharJanela.Checked ? 1 : 0;
+		}
+
+		private void radImgANenhuma_CheckedChanged(object sender, System.EventArgs e)
+		{
+			radImgAFecharJanela_CheckedChanged(sender, e);
+		}
+
+		private void radImgANenhuma_CheckedChanged_1(object sender, System.EventArgs e)
+		{
+			radImgAFecharJanela_CheckedChanged(sender, e);
+		}
+
+		private void chkCapImgV_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ControlZonaV = chkCapImgV.Checked;
+			cmbImgVInterval.Enabled = chkCapImgV.Checked;
+		}
+
+		private void cmbImgVInterval_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ImgVInterval = cmbImgVInterval.SelectedIndex;
+		}
+
+		private void cmbImgVAcumulado_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ImgVAcumulado = cmbImgVAcumulado.SelectedIndex;
+		}
+
+		/// <summary>
+		/// ImgVAccao: 1 closes the window, 0 does nothing. Both radios' handlers keep it.
+		/// </summary>
+		private void radImgVFecharJanela_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.ImgVAccao = radImgVFecharJanela.Checked ? 1 : 0;
+		}
+
+		private void radImgVNenhuma_CheckedChanged(object sender, System.EventArgs e)
+		{
+			radImgVFecharJanela_CheckedChanged(sender, e);
+		}
+
+		private void radImgVNenhuma_CheckedChanged_1(object sender, System.EventArgs e)
+		{
+			radImgVFecharJanela_CheckedChanged(sender, e);
+		}
+
+		private void chkBloquearPaginas_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CurrentUser.BloquearURLs = chkBloquearPaginas.Checked;
+		}
+		#endregion
 	}
 }

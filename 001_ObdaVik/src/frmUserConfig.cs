@@ -4,11 +4,233 @@ using System.Data;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
+using ObdaVik.Common;
 
 namespace ObdaVik
 {
     public partial class frmUserConfig : Form
     {
+        #region Controls, constructor and Dispose
+        private IContainer components;
+        private ComboBox cmbImgVAcumulado;
+        private ComboBox cmbImgVInterval;
+        private Label label29;
+        private Label label20;
+        private Label label21;
+        private Label label35;
+        private RadioButton radImgVFecharJanela;
+        private RadioButton radImgVNenhuma;
+        private CheckBox chkCapImgV;
+        private ComboBox cmbImgVeInterval;
+        private Label label32;
+        private Label label27;
+        private CheckBox chkCapImgVe;
+        private ComboBox cmbImgInterval;
+        private Label label26;
+        private CheckBox chkCapImg;
+        private Label label33;
+        private ListBox lstProgramasVe;
+        private DataView dvProgramasVe;
+        private ListBox lstProgramasV;
+        private DataView dvProgramasV;
+        private ListBox lstProgramasA;
+        private DataView dvProgramasA;
+        private TextBox edtURL;
+        private Button btnAddURL;
+        private ListBox lstURLs;
+        private DataView dvURLs;
+        private TextBox edtPalavraV;
+        private Button btnPalavraVInserir;
+        private ListBox lstPalavrasV;
+        private DataView dvPalavrasV;
+        private DataView dvPalavrasA;
+        private Button btnCancelar;
+        private Button btnOK;
+        private OpenFileDialog ofdSelectFile;
+        private TextBox textBox4;
+        private Label label22;
+        private TextBox textBox3;
+        private Label label19;
+        private CheckBox checkBox3;
+        private ImageList ilsIcons;
+        private Panel panConfiguracao;
+        private Panel panel14;
+        private GroupBox grpCaptInfo;
+        private CheckBox chkGravarConversas;
+        private CheckBox chkLogImagens;
+        private CheckBox chkLogPaginas;
+        private CheckBox chkLogProgramas;
+        private RadioButton radQI60;
+        private Label label8;
+        private RadioButton radQI100;
+        private RadioButton radQI75;
+        private RadioButton radQI50;
+        private RadioButton radQI25;
+        private Label label30;
+        private Label label13;
+        private Label label12;
+        private Label label10;
+        private Label label36;
+        private Label label6;
+        private ComboBox cmbNome;
+        private TextBox edtIdade;
+        private Label label2;
+        private RadioButton radM;
+        private RadioButton radF;
+        private ComboBox cmbVigilancia;
+        private Label label4;
+        private Label label1;
+        private Label label14;
+        private Label label3;
+        private Panel panel15;
+        private PictureBox pictureBox11;
+        private Label lblTitulo1;
+        private CheckBox chkBloquearPaginas;
+        private TreeView trvOptions;
+        private Panel panCZSegura;
+        private Panel panel2;
+        private Panel panel3;
+        private PictureBox pictureBox1;
+        private Label label7;
+        private Panel panPCPerigosas;
+        private ToolBar tbbPCP;
+        private ToolBarButton tbbPCPEliminar;
+        private Panel panel5;
+        private Panel panel6;
+        private PictureBox pictureBox2;
+        private Label label15;
+        private Panel panCZRisco;
+        private Panel panel8;
+        private ComboBox cmbImgAInterval;
+        private ComboBox cmbImgAAcumulado;
+        private Label label34;
+        private Label label16;
+        private Label label18;
+        private Label label23;
+        private CheckBox chkCapImgA;
+        private RadioButton radImgAFecharJanela;
+        private RadioButton radImgANenhuma;
+        private Panel panel9;
+        private PictureBox pictureBox3;
+        private Label label17;
+        private Panel panCZPerigosa;
+        private Panel panel11;
+        private Panel panel12;
+        private PictureBox pictureBox4;
+        private Label label31;
+        private Panel panCZDesconhecida;
+        private Panel panel16;
+        private Panel panel17;
+        private PictureBox pictureBox5;
+        private Label label38;
+        private Panel panPJSeguros;
+        private ToolBar tbrPJS;
+        private ToolBarButton tbbPJSAdd;
+        private ToolBarButton tbbPJSEliminar;
+        private ToolBarButton tbbPJSSep1;
+        private ToolBarButton tbbPJSRisco;
+        private ToolBarButton tbbPJSPerigoso;
+        private Panel panel19;
+        private Panel panel20;
+        private PictureBox pictureBox6;
+        private Label label39;
+        private Panel panPJRisco;
+        private ToolBar tbrPJR;
+        private ToolBarButton tbbPJRAdd;
+        private ToolBarButton tbbPJREliminar;
+        private ToolBarButton tbbPJRSep1;
+        private ToolBarButton tbbPJRSeguro;
+        private ToolBarButton tbbPJRPerigoso;
+        private Panel panel22;
+        private Panel panel23;
+        private PictureBox pictureBox7;
+        private Label label28;
+        private Panel panPJPerigosos;
+        private Panel panel25;
+        private Panel panel26;
+        private PictureBox pictureBox8;
+        private Label label40;
+        private ToolBar tbbPJP;
+        private ToolBarButton tbbPJPAdd;
+        private ToolBarButton tbbPJPEliminar;
+        private ToolBarButton tbbPJPSep1;
+        private ToolBarButton tbbPJPSeguro;
+        private ToolBarButton tbbPJPRisco;
+        private Panel panPI;
+        private ToolBar tbbPI;
+        private ToolBarButton tbbPIEliminar;
+        private Panel panel29;
+        private PictureBox pictureBox9;
+        private Label label24;
+        private Panel panel28;
+        private Panel panPIP;
+        private ToolBar tbPIP;
+        private ToolBarButton tbbDeleteUrlPermitido;
+        private Panel panel4;
+        private PictureBox pictureBox10;
+        private Label label5;
+        private Panel panel7;
+        private TextBox edtUrlPermitido;
+        private Button btnAddUrlPermitido;
+        private ListBox lstUrlsPermitidos;
+        private DataView dvUrlsPermitidos;
+        private HelpProvider helpProvider;
+
+        /// <summary>
+        /// The user whose configuration the dialog shows; the handlers keep each setting in it as
+        /// it changes.
+        /// </summary>
+        private tUser CurrentUser;
+
+        /// <summary>
+        /// Shows the configuration of user (a new one has idUser 0). Setting a control fires its
+        /// handler, which writes back the same value and enables the controls that depend on it.
+        /// </summary>
+        public frmUserConfig(tUser user)
+        {
+            this.CurrentUser = user;
+            this.InitializeComponent();
+
+            this.cmbNome.Text = user.Nome;
+            this.radF.Checked = !user.IsSexoNull && !user.Sexo;
+            this.edtIdade.Text = user.IsIdadeNull ? "" : user.Idade.ToString();
+            this.cmbVigilancia.SelectedIndex = user.Configuracao;
+            this.chkLogProgramas.Checked = user.LogProgramas;
+            this.chkLogPaginas.Checked = user.LogURLs;
+            this.chkLogImagens.Checked = user.LogImagens;
+            this.chkGravarConversas.Checked = user.GravarConversas;
+            this.radQI25.Checked = user.ImgQualidade == 25;
+            this.radQI50.Checked = user.ImgQualidade == 50;
+            this.radQI60.Checked = user.ImgQualidade == 60;
+            this.radQI75.Checked = user.ImgQualidade == 75;
+            this.radQI100.Checked = user.ImgQualidade == 100;
+            this.chkCapImgVe.Checked = user.CaptImgVe;
+            this.cmbImgVeInterval.SelectedIndex = user.ImgVeInterval;
+            this.chkCapImg.Checked = user.CaptImgD;
+            this.cmbImgInterval.SelectedIndex = user.ImgDInterval;
+            this.chkCapImgA.Checked = user.ControlZonaA;
+            this.cmbImgAInterval.SelectedIndex = user.ImgAInterval;
+            this.cmbImgAAcumulado.SelectedIndex = user.ImgAAcumulado;
+            this.radImgAFecharJanela.Checked = user.ImgAAccao == 1;
+            this.chkCapImgV.Checked = user.ControlZonaV;
+            this.cmbImgVInterval.SelectedIndex = user.ImgVInterval;
+            this.cmbImgVAcumulado.SelectedIndex = user.ImgVAcumulado;
+            this.radImgVFecharJanela.Checked = user.ImgVAccao == 1;
+            this.chkBloquearPaginas.Checked = user.BloquearURLs;
+
+            this.RefreshPrograms();
+            this.RefreshURLs();
+            this.RefreshKeywords();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+                this.components.Dispose();
+            base.Dispose(disposing);
+        }
+        #endregion
+
         /// <summary>
         /// Most control properties come from frmUserConfig resources, so edit layout and text
         /// there.
