@@ -81,9 +81,8 @@ namespace ObdaVik
 																		  this.lblImage});
 			this.KeyPreview = true;
 			this.Name = "frmSlideShow";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "ObdaVik";
-			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 			this.Closed += new System.EventHandler(this.frmSlideShow_Closed);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSlideShow_KeyDown);
 			this.Load += new System.EventHandler(this.frmSlideShow_Load);
@@ -115,6 +114,7 @@ namespace ObdaVik
 		{
 			try
 			{
+				this.Bounds = Screen.PrimaryScreen.WorkingArea;
 				// The same rows the image panel shows, in the same order.
 				ucLogImages logImages = frmMain.Instance.LogImages;
 				dvImagens = new DataView(DB.Instance.tImagemData.GetAsDataTableForListing(frmMain.Instance.LogSumary.DateFrom));

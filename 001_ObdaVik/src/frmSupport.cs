@@ -30,8 +30,9 @@ namespace ObdaVik
 
 		/// <summary>
 		/// Shows the report dialog. On the UI thread (STA) it is modal there, like a message box;
-		/// a worker thread (web service callbacks, downloads) gets it on a thread of its own and
-		/// goes on at once, so it never waits on, nor blocks, another thread. Never throws.
+		/// a worker thread (web service callbacks, downloads) gets it on a background thread of
+		/// its own and goes on at once, so it never waits on, nor blocks, another thread, nor
+		/// keeps the program from ending. Never throws.
 		/// </summary>
 		public static void SendException(Exception ex)
 		{
@@ -44,6 +45,7 @@ namespace ObdaVik
 				}
 				Thread t = new Thread(delegate() { ShowReport(ex); });
 				t.SetApartmentState(ApartmentState.STA);
+				t.IsBackground = true;
 				t.Start();
 			}
 			catch

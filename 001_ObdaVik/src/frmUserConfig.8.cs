@@ -608,7 +608,7 @@ namespace ObdaVik
 		private void chkCapImgA_CheckedChanged(object sender, System.EventArgs e)
 		{
 			CurrentUser.ControlZonaA = chkCapImgA.Checked;
-			cmbImgAInterval.Enabled = chkCapImgA.Checked;
+			cmbImgAInterval.Enabled = cmbImgAAcumulado.Enabled = radImgAFecharJanela.Enabled = radImgANenhuma.Enabled = chkCapImgA.Checked;
 		}
 
 		private void cmbImgAInterval_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -642,7 +642,7 @@ namespace ObdaVik
 		private void chkCapImgV_CheckedChanged(object sender, System.EventArgs e)
 		{
 			CurrentUser.ControlZonaV = chkCapImgV.Checked;
-			cmbImgVInterval.Enabled = chkCapImgV.Checked;
+			cmbImgVInterval.Enabled = cmbImgVAcumulado.Enabled = radImgVFecharJanela.Enabled = radImgVNenhuma.Enabled = chkCapImgV.Checked;
 		}
 
 		private void cmbImgVInterval_SelectedIndexChanged(object sender, System.EventArgs e)

@@ -3,8 +3,10 @@ namespace ObdaVik.Tests
 	using System;
 	using System.Collections;
 	using System.Data;
+	using System.IO;
 	using System.Reflection;
 	using System.Windows.Forms;
+	using ObdaVik.Base;
 	using ObdaVik.Common;
 	using ObdaVik.DataAccess;
 	using Xunit;
@@ -28,9 +30,20 @@ namespace ObdaVik.Tests
 		}
 
 		/// <summary>
-		/// Runs a Click handler of f, closing the message boxes it shows; returns how many it showed.
+		/// The dialog for user, not shown; its lists bind once it has a BindingContext.
 		/// </summary>
-		private static int Click(frmUserConfig f, string handler)
+		private static frmUserConfig Open(tUser user)
+		{
+			frmUserConfig f = new frmUserConfig(user);
+			f.BindingContext = new BindingContext();
+			return f;
+		}
+
+		/// <summary>
+		/// Runs a method of f, answering the dialogs it opens with their default button (else
+		/// closing them); returns how many it opened. Forms of other threads are left alone.
+		/// </summary>
+		private static int Answering(frmUserConfig f, string method, params object[] args)
 		{
 			int shown = 0;
 			using (Timer t = new Timer())
@@ -38,16 +51,26 @@ namespace ObdaVik.Tests
 				t.Interval = 100;
 				t.Tick += delegate
 				{
-					foreach (Form box in new ArrayList(Application.OpenForms))
+					foreach (Form dialog in new ArrayList(Application.OpenForms))
 					{
-						box.Close();
+						if (dialog.InvokeRequired)
+							continue;
 						shown++;
+						if (dialog.AcceptButton != null)
+							dialog.AcceptButton.PerformClick();
+						else
+							dialog.Close();
 					}
 				};
 				t.Start();
-				Call(f, handler, f, EventArgs.Empty);
+				Call(f, method, args);
 			}
 			return shown;
+		}
+
+		private static int Click(frmUserConfig f, string handler)
+		{
+			return Answering(f, handler, f, EventArgs.Empty);
 		}
 
 		[Fact]
@@ -56,7 +79,7 @@ namespace ObdaVik.Tests
 			tUser user = new tUser();
 			user.Nome = "Ana";
 			user.Configuracao = 1;
-			using (frmUserConfig f = new frmUserConfig(user))
+			using (frmUserConfig f = Open(user))
 			{
 				Get<RadioButton>(f, "radF").Checked = true;
 				Get<TextBox>(f, "edtIdade").Text = "12";
@@ -82,7 +105,7 @@ namespace ObdaVik.Tests
 			Assert.Equal(1, saved.ImgVAccao);
 
 			int users = DB.Instance.tUserData.GetAll().Length;
-			using (frmUserConfig f = new frmUserConfig(saved))
+			using (frmUserConfig f = Open(saved))
 			{
 				Assert.True(Get<RadioButton>(f, "radQI75").Checked);
 				Get<ComboBox>(f, "cmbNome").Text = "Bia";
@@ -99,25 +122,28 @@ namespace ObdaVik.Tests
 		}
 
 		[Fact]
-		public void ProgramsMoveBetweenListsAndZeroRemovesThem()
+		public void AddedProgramMovesBetweenListsAndZeroRemovesIt()
 		{
 			int id = DataFileFixture.NewUser();
-			tAplicacao app = new tAplicacao();
-			app.idUser = id;
-			app.ProgName = "jogo.exe";
-			app.Classificacao = 1;
-			DB.Instance.tAplicacaoData.OnlineUpdate(app);
-			using (frmUserConfig f = new frmUserConfig(DB.Instance.tUserData.GetByPrimaryKey(id)))
+			string file = typeof(frmUserConfigTests).Assembly.Location;
+			using (frmUserConfig f = Open(DB.Instance.tUserData.GetByPrimaryKey(id)))
 			{
+				Get<OpenFileDialog>(f, "ofdSelectFile").FileName = file;
+				Assert.Equal(1, Answering(f, "AddProgram", id, 1));
+				DataRow row = DB.Instance.tAplicacaoData.GetByidUserAsDataTable(id).Rows[0];
+				Assert.Equal(Path.GetFileName(file), row["Aplicacao"]);
+				Assert.Equal(Utils.ComputeFileHash(file), row["ProgHash"]);
+
 				ListBox seguros = Get<ListBox>(f, "lstProgramasVe"), perigosos = Get<ListBox>(f, "lstProgramasV");
 				seguros.SelectedIndex = 0;
 				Call(f, "ChangeProgramsClassf", seguros, 3);
-				Assert.Equal(0, seguros.Items.Count);
-				Assert.Equal("jogo.exe", perigosos.GetItemText(perigosos.Items[0]));
+				Assert.Empty(seguros.Items);
+				Assert.Equal(Path.GetFileName(file), perigosos.GetItemText(perigosos.Items[0]));
+				Assert.Equal(3, DB.Instance.tAplicacaoData.GetByidUserAsDataTable(id).Rows[0]["Classificacao"]);
 
 				perigosos.SelectedIndex = 0;
 				Call(f, "ChangeProgramsClassf", perigosos, 0);
-				Assert.Equal(0, perigosos.Items.Count);
+				Assert.Empty(perigosos.Items);
 			}
 			Assert.Equal(0, DB.Instance.tAplicacaoData.GetByidUserAsDataTable(id).Rows.Count);
 		}
@@ -127,7 +153,7 @@ namespace ObdaVik.Tests
 		{
 			tUser user = new tUser();
 			user.Nome = "Rui";
-			using (frmUserConfig f = new frmUserConfig(user))
+			using (frmUserConfig f = Open(user))
 			{
 				Get<TextBox>(f, "edtURL").Text = "www.exemplo.pt?x";
 				Get<TextBox>(f, "edtPalavraV").Text = "má";
@@ -139,16 +165,17 @@ namespace ObdaVik.Tests
 				Get<TextBox>(f, "edtPalavraV").Text = "aposta_online";
 				Assert.Equal(0, Click(f, "btnAddURL_Click"));
 				Assert.Equal(0, Click(f, "btnPalavraVInserir_Click"));
-				Assert.Equal(1, Get<ListBox>(f, "lstURLs").Items.Count);
-				Assert.Equal(1, Get<ListBox>(f, "lstPalavrasV").Items.Count);
+				Assert.Single(Get<ListBox>(f, "lstURLs").Items);
+				Assert.Single(Get<ListBox>(f, "lstPalavrasV").Items);
 			}
 			// The new user was saved before its first row, which has its id.
+			Assert.True(user.idUser > 1);
 			DataRow url = DB.Instance.tURLData.GetByidUserAsDataTable(user.idUser).Rows[0];
 			Assert.Equal("www.exemplo.pt/jogos", url["URL"]);
 			Assert.Equal(3, Convert.ToInt32(url["Classificacao"]));
 			DataTable palavras = DB.Instance.tPalChaveData.GetByidUserAsDataTable(user.idUser);
 			Assert.Equal("aposta_online", palavras.Rows[0]["Palavra"]);
-			Assert.Equal(1, palavras.Rows.Count);
+			Assert.Single(palavras.Rows);
 		}
 	}
 }
