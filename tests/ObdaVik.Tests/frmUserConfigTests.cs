@@ -1,10 +1,8 @@
 namespace ObdaVik.Tests
 {
 	using System;
-	using System.Collections;
 	using System.Data;
 	using System.IO;
-	using System.Reflection;
 	using System.Windows.Forms;
 	using ObdaVik.Base;
 	using ObdaVik.Common;
@@ -17,16 +15,14 @@ namespace ObdaVik.Tests
 	[Collection("DB")]
 	public class frmUserConfigTests : IClassFixture<DataFileFixture>
 	{
-		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
 		private static T Get<T>(frmUserConfig f, string field)
 		{
-			return (T)typeof(frmUserConfig).GetField(field, Private).GetValue(f);
+			return TestUi.Get<T>(f, field);
 		}
 
 		private static void Call(frmUserConfig f, string method, params object[] args)
 		{
-			typeof(frmUserConfig).GetMethod(method, Private).Invoke(f, args);
+			TestUi.Call(f, method, args);
 		}
 
 		/// <summary>
@@ -39,33 +35,9 @@ namespace ObdaVik.Tests
 			return f;
 		}
 
-		/// <summary>
-		/// Runs a method of f, answering the dialogs it opens with their default button (else
-		/// closing them); returns how many it opened. Forms of other threads are left alone.
-		/// </summary>
 		private static int Answering(frmUserConfig f, string method, params object[] args)
 		{
-			int shown = 0;
-			using (Timer t = new Timer())
-			{
-				t.Interval = 100;
-				t.Tick += delegate
-				{
-					foreach (Form dialog in new ArrayList(Application.OpenForms))
-					{
-						if (dialog.InvokeRequired)
-							continue;
-						shown++;
-						if (dialog.AcceptButton != null)
-							dialog.AcceptButton.PerformClick();
-						else
-							dialog.Close();
-					}
-				};
-				t.Start();
-				Call(f, method, args);
-			}
-			return shown;
+			return TestUi.Answering(delegate { Call(f, method, args); });
 		}
 
 		private static int Click(frmUserConfig f, string handler)
