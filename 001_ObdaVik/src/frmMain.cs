@@ -1505,8 +1505,9 @@ namespace ObdaVik
 			frmUserConfig uc = new frmUserConfig(currentUser);
 			if(uc.ShowDialog() == DialogResult.Cancel)
 			{
-				currentUser = null;
 				lstUsers.Items[lstUsers.Items.Count-1].Remove();
+				// The user still selected in the list is the current one again.
+				lstUsers_SelectedIndexChanged(lstUsers, EventArgs.Empty);
 			}
 			else
 			{
@@ -1530,9 +1531,9 @@ namespace ObdaVik
 				return;
 			}
 
-			// User 0 cannot be deleted. The check runs before the confirmation prompt, so that
-			// user is never offered for deletion.
-			if(currentUser.idUser == 0)
+			// User 1, the shared configuration, cannot be deleted. The check runs before the
+			// confirmation prompt, so that user is never offered for deletion.
+			if(currentUser.idUser == 1)
 			{
 				MessageBox.Show(rMan.GetString("frmMain_MsgCantDeleteTODOS_Text"),this.Text,MessageBoxButtons.OK,MessageBoxIcon.Warning);
                 return;
@@ -2138,9 +2139,9 @@ namespace ObdaVik
 								{
 									tURL newURL = new tURL();
 									xtr.MoveToAttribute(0);
-									// Imported URLs go to the reserved user 1, which is hidden
-									// from the list and holds the shared configuration. Imported
-									// keywords are inserted with no user set.
+									// Imported URLs and keywords go to the reserved user 1,
+									// which is hidden from the list and holds the shared
+									// configuration.
 									newURL.idUser = 1;
 									newURL.URL = xtr.Value;
                                     xtr.MoveToAttribute(1);
@@ -2152,6 +2153,7 @@ namespace ObdaVik
 								{
 									tPalChave newPC = new tPalChave();
 									xtr.MoveToAttribute(0);
+									newPC.idUser = 1;
 									newPC.Palavra = xtr.Value;
 									xtr.MoveToAttribute(1);
 									newPC.Classificacao = Convert.ToInt32(xtr.Value);

@@ -300,12 +300,16 @@ namespace ObdaVik.Base
 				rkreg.SetValue(Keys.sDataPath, dataPath );
 				//save the logs path
 				rkreg.SetValue(Keys.sLogPath, logPath);
-				//save the encrypted last date
-				rkreg.SetValue(Keys.sEncryptedLastDate, encryptedLastDate );
+				//save the encrypted last date (the trial values are null until a trial starts,
+				//and SetValue refuses null)
+				if (encryptedLastDate != null)
+					rkreg.SetValue(Keys.sEncryptedLastDate, encryptedLastDate );
 				//save the decrypted last date
-				rkreg.SetValue(Keys.sDecryptedLastDate, decryptedLastDate );
+				if (decryptedLastDate != null)
+					rkreg.SetValue(Keys.sDecryptedLastDate, decryptedLastDate );
 				//save the days left
-				rkreg.SetValue(Keys.sDaysLeft, daysLeft );
+				if (daysLeft != null)
+					rkreg.SetValue(Keys.sDaysLeft, daysLeft );
 				//save the encrypted login
 				rkreg.SetValue(Keys.sEncryptedLogin, encryptedLogin );
 				//save the encrypted password

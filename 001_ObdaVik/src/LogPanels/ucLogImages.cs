@@ -1127,9 +1127,9 @@ namespace ObdaVik.LogPanels
 					pic.SizeMode = PictureBoxSizeMode.StretchImage;
 
 				picCard.Visible = true;
-				// The card colour comes from the row's Classificacao value, which the rating
-				// handlers set to 1, 2 or 3.
-				picCard.BackColor = LogUtils.GetColorClassificacao(Convert.ToInt32(img["Classificacao"]));
+				// The card colour comes from the row's Classificacao value; a blocked one (above
+				// 100) takes the colour of its base value, as in the other logs.
+				picCard.BackColor = LogUtils.GetColorClassificacao(Convert.ToInt32(img["Classificacao"]) % 100);
 			}
 			else
 			{

@@ -1082,8 +1082,9 @@ namespace ObdaVik.LogPanels
 				}
 				else if( e.Button ==  this.tbbApagarAmigos )
 				{
+					// EliminarAmigos selects the first contact after a delete; selecting it here
+					// too would add it to a selection the user kept by answering No.
 					EliminarAmigos();
-					SelectDefaultConversa();
 				}
 				else if( e.Button ==  this.tbbFiltroVerdes ||
 					e.Button ==  this.tbbFiltroAmarelos ||
@@ -1109,11 +1110,10 @@ namespace ObdaVik.LogPanels
 				if( e.Button ==  this.tbbCNVApagar )
 				{
 					EliminarConversas();
-					// After a delete, the first remaining conversation is selected; if none
-					// remain, the text box is cleared.
-					if( this.lstConversations.Items.Count > 0 )
-						this.lstConversations.Items[0].Selected = true;
-					else
+					// EliminarConversas selects the first remaining conversation after a delete
+					// (not after No, which keeps the selection); if none remain, the text box is
+					// cleared.
+					if( this.lstConversations.Items.Count == 0 )
 						this.rtbConversa.Text = "";
 				}
 			}
