@@ -13,6 +13,7 @@ namespace ObdaVik.Tests
 	/// LogUtils' filter and URL rules, and the login and licence dialogs (created, not shown,
 	/// driven through their handlers).
 	/// </summary>
+	[Collection("DB")]
 	public class FormsTests
 	{
 		private static void Set(Form f, string field, string text)
