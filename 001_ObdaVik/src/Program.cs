@@ -138,7 +138,7 @@ namespace ObdaVik
 
 				frmRegister frgLicense;
 
-				if(nmValues.Instance.cnActivationCode==null)
+				if(string.IsNullOrEmpty(nmValues.Instance.cnActivationCode))
 					if(mdLastDays==null || mdEncyptedLastDate==null || mdDecrytedLastDate==null)
 					{
 						nmValues.Instance.cnDaysLeft = 0;
@@ -347,8 +347,9 @@ namespace ObdaVik
 
 				if(!fs.IsDisposed)
 				{
+					// Closing it on its own thread ends its message loop, which disposes it;
+					// disposing it from here raced that thread.
 					fs.Invoke(new EventHandler(fs.CloseWindow));
-					fs.Dispose();
 				}
 
 				ObdaVik.DataAccess.DB.DataFilePath = nmValues.Instance.cnDataFilePath;
