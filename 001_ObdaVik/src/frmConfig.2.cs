@@ -342,6 +342,8 @@ namespace ObdaVik
 
 					if (dlg == DialogResult.OK)
 					{
+						// A disabled form ignores the close message that this thread sends it.
+						this.Enabled = true;
 						this.Close();
 					}
 				}
