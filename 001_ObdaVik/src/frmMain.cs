@@ -2100,12 +2100,36 @@ namespace ObdaVik
 		{
 			if(dlgSaveFile.ShowDialog() == DialogResult.OK)
 			{
-				// The file holds only the AGCFGDAT root with no entries. The importer accepts any
-				// root, because it reacts only to URL and PC elements.
-				System.IO.StreamWriter sw = System.IO.File.CreateText(dlgSaveFile.FileName);
-				sw.WriteLine("<AGCFGDAT>");
-				sw.WriteLine("</AGCFGDAT>");
-				sw.Close();
+				// The file holds the shared configuration (user 1) inside the AGCFGDAT root, as
+				// ImportConfigData reads it: a URL element per address rule and a PC element per
+				// keyword, the address or word first and the classification second.
+				System.Data.DataTable urls = DB.Instance.tURLData.GetByidUserAsDataTable(1);
+				System.Data.DataTable palavras = DB.Instance.tPalChaveData.GetByidUserAsDataTable(1);
+				System.Xml.XmlTextWriter xtw = new System.Xml.XmlTextWriter(dlgSaveFile.FileName, System.Text.Encoding.UTF8);
+				try
+				{
+					xtw.Formatting = System.Xml.Formatting.Indented;
+					xtw.WriteStartElement("AGCFGDAT");
+					foreach(System.Data.DataRow row in urls.Rows)
+					{
+						xtw.WriteStartElement("URL");
+						xtw.WriteAttributeString("URL", row["URL"].ToString());
+						xtw.WriteAttributeString("Classificacao", row["Classificacao"].ToString());
+						xtw.WriteEndElement();
+					}
+					foreach(System.Data.DataRow row in palavras.Rows)
+					{
+						xtw.WriteStartElement("PC");
+						xtw.WriteAttributeString("Palavra", row["Palavra"].ToString());
+						xtw.WriteAttributeString("Classificacao", row["Classificacao"].ToString());
+						xtw.WriteEndElement();
+					}
+					xtw.WriteEndElement();
+				}
+				finally
+				{
+					xtw.Close();
+				}
 			}
 		}		
 		#endregion

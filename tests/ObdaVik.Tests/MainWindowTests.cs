@@ -348,20 +348,39 @@ namespace ObdaVik.Tests
 		public void ExportWritesTheConfigurationFileAndImportAddsItsRulesToTheSharedConfiguration()
 		{
 			string file = Path.Combine(dados.Folder, "cfg.xml");
-			Get<SaveFileDialog>("dlgSaveFile").FileName = file;
-			Assert.Single(TestUi.Answered(() => TestUi.Click(Get<ToolBarButton>("tbbMExport"))));
-			Assert.Equal(new[] { "<AGCFGDAT>", "</AGCFGDAT>" }, File.ReadAllLines(file));
+			Func<IEnumerable<string>> urls = () => DB.Instance.tURLData.GetByidUserAsDataTable(1).Select().Select(r => r["URL"] + " " + r["Classificacao"]);
+			Func<IEnumerable<string>> palavras = () => DB.Instance.tPalChaveData.GetByidUserAsDataTable(1).Select().Select(r => r["Palavra"] + " " + r["Classificacao"]);
+			Func<List<string>> import = () =>
+			{
+				Get<OpenFileDialog>("dlgOpenFile").FileName = file;
+				return TestUi.Answered(() => TestUi.Click(Get<ToolBarButton>("tbbMImport")));
+			};
 
 			// A file that breaks after three rules: those three are kept.
 			File.WriteAllText(file, "<AGCFGDAT><URL u=\"www.jogos.com\" c=\"3\"/><PC p=\"aposta\" c=\"2\"/>\n"
 				+ "<URL u=\"www.escola.pt\" c=\"1\"></URL><URL u=\"www.x.com\" c=\"3\" <");
-			Get<OpenFileDialog>("dlgOpenFile").FileName = file;
-			List<string> said = TestUi.Answered(() => TestUi.Click(Get<ToolBarButton>("tbbMImport")));
-			Assert.Equal("3" + W.Res("frmMain_MsgObjectsSuccessfullyLoaded_Text"), said.Last());
-			Assert.Equal(new[] { "www.escola.pt 1", "www.jogos.com 3" },
-				DB.Instance.tURLData.GetByidUserAsDataTable(1).Select().Select(r => r["URL"] + " " + r["Classificacao"]));
-			Assert.Equal(new[] { "aposta 2" },
-				DB.Instance.tPalChaveData.GetByidUserAsDataTable(1).Select().Select(r => r["Palavra"] + " " + r["Classificacao"]));
+			Assert.Equal("3" + W.Res("frmMain_MsgObjectsSuccessfullyLoaded_Text"), import().Last());
+			Assert.Equal(new[] { "www.escola.pt 1", "www.jogos.com 3" }, urls());
+			Assert.Equal(new[] { "aposta 2" }, palavras());
+
+			// Export writes user 1's rules, escaped, and importing them again gives the same rows.
+			tURL casino = new tURL();
+			casino.idUser = 1;
+			casino.URL = "www.casino.example/?a=1&b=<2>";
+			casino.Classificacao = 3;
+			DB.Instance.tURLData.Insert(casino);
+			string[] rules = urls().Concat(palavras()).ToArray();
+			file = Path.Combine(dados.Folder, "conf.nmc");
+			Get<SaveFileDialog>("dlgSaveFile").FileName = file;
+			Assert.Single(TestUi.Answered(() => TestUi.Click(Get<ToolBarButton>("tbbMExport"))));
+			Assert.Equal(new[] { "<AGCFGDAT>", "<URL URL=\"www.casino.example/?a=1&amp;b=&lt;2&gt;\" Classificacao=\"3\" />",
+				"<URL URL=\"www.escola.pt\" Classificacao=\"1\" />", "<URL URL=\"www.jogos.com\" Classificacao=\"3\" />",
+				"<PC Palavra=\"aposta\" Classificacao=\"2\" />", "</AGCFGDAT>" }, File.ReadAllLines(file).Select(l => l.Trim()));
+			foreach (DataRow row in DB.Instance.tURLData.GetByidUserAsDataTable(1).Rows)
+				DB.Instance.tURLData.DeleteByPrimaryKey(Convert.ToInt32(row["idURL"]));
+			DB.Instance.tPalChaveData.DeleteByPrimaryKey(Convert.ToInt32(DB.Instance.tPalChaveData.GetByidUserAsDataTable(1).Rows[0]["idPalavra"]));
+			Assert.Equal("4" + W.Res("frmMain_MsgObjectsSuccessfullyLoaded_Text"), import().Last());
+			Assert.Equal(rules, urls().Concat(palavras()));
 			Assert.Empty(TestUi.Reports());
 		}
 	}
