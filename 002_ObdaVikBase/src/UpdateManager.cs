@@ -107,32 +107,37 @@ namespace ObdaVik.Base
 				return false;
 			}
 			StreamReader sr = File.OpenText( sFileName);
-			string line = sr.ReadLine();
-
-			while ( line != null)
+			try
 			{
-				if (line.StartsWith("A"))
+				string line = sr.ReadLine();
+
+				while ( line != null)
 				{
-					tAplicacao app;
-					app = ExtractApplication( line);
-					DB.Instance.tAplicacaoData.OnlineUpdate( app);
+					if (line.StartsWith("A"))
+					{
+						tAplicacao app;
+						app = ExtractApplication( line);
+						DB.Instance.tAplicacaoData.OnlineUpdate( app);
+					}
+					else if ( line.StartsWith("P"))
+					{
+						tPalChave app;
+						app = ExtractKeyword( line);
+						DB.Instance.tPalChaveData.OnlineUpdate( app);
+					}
+					else if (line.StartsWith("U"))
+					{
+						tURL app;
+						app = ExtractURL( line);
+						DB.Instance.tURLData.OnlineUpdate( app);
+					}
+					line = sr.ReadLine();
 				}
-				else if ( line.StartsWith("P"))
-				{
-					tPalChave app;
-					app = ExtractKeyword( line);
-					DB.Instance.tPalChaveData.OnlineUpdate( app);
-				}
-				else if (line.StartsWith("U"))
-				{
-					tURL app;
-					app = ExtractURL( line);
-					DB.Instance.tURLData.OnlineUpdate( app);
-				}
-				line = sr.ReadLine();
 			}
-			
-			sr.Close( );
+			finally
+			{
+				sr.Close( );
+			}
 
 			if ( type.CompareTo(UpdateType.ApplicationList) == 0)
 			{

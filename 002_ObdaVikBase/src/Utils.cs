@@ -37,9 +37,15 @@ namespace ObdaVik.Base
 			//fs has the data to be hashed
 			FileStream fs = System.IO.File.OpenRead(value);
 
-			byte [] hash=mymd5.ComputeHash(fs);
-
-			fs.Close();
+			byte [] hash;
+			try
+			{
+				hash=mymd5.ComputeHash(fs);
+			}
+			finally
+			{
+				fs.Close();
+			}
 
 			StringBuilder sb = new StringBuilder( hash.Length * 2 );
 			
