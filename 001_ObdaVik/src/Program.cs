@@ -338,6 +338,9 @@ namespace ObdaVik
 					if(!ShutdownAgentNew(NMA_SHUTDOWN_GUID))
 					{
 						MessageBox.Show(resmgr.GetString("program_MsgShutDownAgentFailed_Text"), AppName);
+						// Its own thread keeps the process alive until it closes.
+						if(!fs.IsDisposed)
+							fs.Invoke(new EventHandler(fs.CloseWindow));
 						return;
 					}
 				}

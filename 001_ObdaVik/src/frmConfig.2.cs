@@ -149,6 +149,13 @@ namespace ObdaVik
         {
             try
             {
+                // The web call completes on a pool thread; the controls are filled on their own thread.
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new AsyncCallback(UpdateFileDCC), new object[] { result });
+                    return;
+                }
+
                 ResourceManager RM =  new ResourceManager("ObdaVik.ObdaVikResources", System.Reflection.Assembly.GetExecutingAssembly());
 
 				ObdaVik.update.obdavik.eu.ObdaVikServer update = new ObdaVik.update.obdavik.eu.ObdaVikServer();
@@ -279,6 +286,7 @@ namespace ObdaVik
 			{
 				if (dataDownloaded == null)
 				{
+					this.Enabled = true;
 					return;
 				}
 
@@ -291,9 +299,16 @@ namespace ObdaVik
 				UpdateFile updFile = updates[m_iCurrUpdate];
 				updFile.FilePath = sPath + "\\" + updFile.UpdateType.ToString() + "_" + updFile.ToVersion + ".nmt";
 
-				FileStream fs = new FileStream(updFile.FilePath, FileMode.CreateNew);
-				fs.Write(dataDownloaded, 0, dataDownloaded.Length);
-				fs.Close();
+				// A file left by an earlier update is replaced.
+				FileStream fs = new FileStream(updFile.FilePath, FileMode.Create);
+				try
+				{
+					fs.Write(dataDownloaded, 0, dataDownloaded.Length);
+				}
+				finally
+				{
+					fs.Close();
+				}
                 
 				m_iCurrUpdate++;
 				if (m_iCurrUpdate < updates.Length)

@@ -176,7 +176,9 @@ namespace ObdaVik.Tests
 
 		/// <summary>
 		/// An application update listed on the update page is downloaded, and after the question
-		/// (asked on the download's thread) registered to run when the console closes.
+		/// (asked on the download's thread) registered to run when the console closes. The list is
+		/// filled on the form's thread; a failed download gives the form back; a file left in the
+		/// temporary folder by an earlier update is replaced.
 		/// </summary>
 		[Fact]
 		public void UpdatePageDownloadsAnApplicationUpdateAndRegistersItForTheExit()
@@ -184,17 +186,32 @@ namespace ObdaVik.Tests
 			Stand.Open();
 			string update = Path.Combine(Stand.Updates, "Application_16.nmt");
 			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update.exe"), update);
+			Directory.CreateDirectory(Path.Combine(nmValues.Instance.cnDataPath, "tmp"));
+			File.WriteAllText(Path.Combine(nmValues.Instance.cnDataPath, "tmp", "Application_16.nmt"), "earlier");
+			byte[] bytes = File.ReadAllBytes(update);
 			string asked = null;
 			try
 			{
 				WithConfig(delegate(frmConfig f)
 				{
 					TreeView options = TestUi.Get<TreeView>(f, "trvOptions");
-					options.SelectedNode = options.Nodes[2];
 					ListBox listed = TestUi.Get<ListBox>(f, "lstDownloads");
-					Assert.True(TestUi.Until(() => listed.Items.Count == 1));
+					Control.CheckForIllegalCrossThreadCalls = true;
+					try
+					{
+						options.SelectedNode = options.Nodes[2];
+						Assert.True(TestUi.Until(() => listed.Items.Count == 1));
+					}
+					finally
+					{
+						Control.CheckForIllegalCrossThreadCalls = false;
+					}
 					Assert.Equal("Application 16 (" + (new FileInfo(update).Length / 1024) + " KB)", listed.Items[0]);
 
+					File.Move(update, update + ".away");
+					Click(f, "btnUpdate_Click");
+					Assert.True(TestUi.Until(() => f.Enabled));
+					File.Move(update + ".away", update);
 					Click(f, "btnUpdate_Click");
 					Assert.True(TestUi.Until(delegate
 					{
@@ -211,11 +228,12 @@ namespace ObdaVik.Tests
 			finally
 			{
 				File.Delete(update);
+				File.Delete(update + ".away");
 			}
 			Assert.Equal("This update needs the console to close. Close it now?", asked);
 			Assert.True(UpdateManager.Instance.CheckShutdown());
 			Assert.Equal(Path.Combine(nmValues.Instance.cnDataPath, "tmp", "Application_16.nmt"), UpdateManager.Instance.UpdateFilePath.Replace('\\', '/'));
-			Assert.True(File.Exists(UpdateManager.Instance.UpdateFilePath));
+			Assert.Equal(bytes, File.ReadAllBytes(UpdateManager.Instance.UpdateFilePath));
 			UpdateManager.Finalize();
 		}
 

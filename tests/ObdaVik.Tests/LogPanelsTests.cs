@@ -166,10 +166,13 @@ namespace ObdaVik.Tests
 			Click(p, "tbbAllUsers");
 			Click(p, "tbbVermelho");
 			Assert.Equal(new[] { 3, 0 }, new[] { W.Classificacao(jogo), W.Classificacao(jogoV) });
+			// The view is reloaded at the newest page, whose cards show the new rating.
+			Assert.Equal(Enumerable.Repeat(LogUtils.GetColorClassificacao(3), 4), new[] { "pic1Card", "pic2Card", "pic3Card", "pic4Card" }.Select(c => TestUi.Get<Label>(p, c).BackColor));
 			Click(p, "tbbAllUsers");
 			Click(p, "tbbAmarelo");
 			Assert.Equal(new[] { 2, 2 }, new[] { W.Classificacao(jogo), W.Classificacao(jogoV) });
 
+			TestUi.Call(TestUi.Get<ScrollBar>(p, "scrImagens"), "OnScroll", new ScrollEventArgs(ScrollEventType.ThumbPosition, 0));
 			TestUi.Call(TestUi.Get<PictureBox>(p, "pic1"), "OnClick", EventArgs.Empty);
 			Assert.Equal(new[] { W.Res("ucLogImages_MsgAdvertImageWithoutApplication_Text") }, Answered(p, "tbbVerde"));
 			Assert.Empty(Answered(p, "tbbEliminar"));

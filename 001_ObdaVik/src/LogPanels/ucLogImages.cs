@@ -1230,6 +1230,8 @@ namespace ObdaVik.LogPanels
 				else
 					DB.Instance.tAplicacaoData.SetClassification(
 						Convert.ToInt32(imgrow["idAplicacao"]), Classificacao);
+				// The cards and the colour filters read the rating from the listing, so it is reloaded.
+				RefreshData();
 			}
 			else
 			{

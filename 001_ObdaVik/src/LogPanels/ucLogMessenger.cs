@@ -1192,12 +1192,14 @@ namespace ObdaVik.LogPanels
 							
 				if( row != null )
 				{
-                    if (row["Conversa"] != null)
+                    if (!row.IsNull("Conversa"))
                     {
                         // The stored conversation is a byte array of RTF text, decoded with the
                         // system's default code page before it is shown.
                         this.rtbConversa.Rtf = Encoding.Default.GetString((byte[])row["Conversa"]);
                     }
+                    else
+                        this.rtbConversa.Text = "";
 				}
 				else
 					this.rtbConversa.Text = "";

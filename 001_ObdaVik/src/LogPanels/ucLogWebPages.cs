@@ -789,7 +789,7 @@ namespace ObdaVik.LogPanels
 			}
 
 			string sFullURL = Convert.ToString(((DataRow)lstWebPageLog.SelectedItems[0].Tag)["URL"]);
-			if(!sFullURL.StartsWith("http://"))
+			if(!sFullURL.StartsWith("http://") && !sFullURL.StartsWith("https://"))
 				sFullURL = "http://" + sFullURL;
 			System.Diagnostics.Process.Start(sFullURL);
 		}
@@ -809,9 +809,15 @@ namespace ObdaVik.LogPanels
 				return;
 
 			StreamWriter sw = new StreamWriter(saveFileDialog.FileName);
-			foreach(DataRowView dr in dv)
-				sw.WriteLine("{0};{1};{2};",Convert.ToDateTime(dr["TInicio"]).ToString("dd-MM-yyyy HH:mm"), Convert.ToString(dr["URL"]), GetClassificacao(Convert.ToInt32(dr["Classificacao"])));
-			sw.Close();
+			try
+			{
+				foreach(DataRowView dr in dv)
+					sw.WriteLine("{0};{1};{2};",Convert.ToDateTime(dr["TInicio"]).ToString("dd-MM-yyyy HH:mm"), Convert.ToString(dr["URL"]), GetClassificacao(Convert.ToInt32(dr["Classificacao"])));
+			}
+			finally
+			{
+				sw.Close();
+			}
 		}
 		
 		/// <summary>
