@@ -115,21 +115,15 @@ namespace ObdaVik.Base
 				{
 					if (line.StartsWith("A"))
 					{
-						tAplicacao app;
-						app = ExtractApplication( line);
-						DB.Instance.tAplicacaoData.OnlineUpdate( app);
+						DB.Instance.tAplicacaoData.OnlineUpdate( ExtractApplication( line));
 					}
 					else if ( line.StartsWith("P"))
 					{
-						tPalChave app;
-						app = ExtractKeyword( line);
-						DB.Instance.tPalChaveData.OnlineUpdate( app);
+						DB.Instance.tPalChaveData.OnlineUpdate( ExtractKeyword( line));
 					}
 					else if (line.StartsWith("U"))
 					{
-						tURL app;
-						app = ExtractURL( line);
-						DB.Instance.tURLData.OnlineUpdate( app);
+						DB.Instance.tURLData.OnlineUpdate( ExtractURL( line));
 					}
 					line = sr.ReadLine();
 				}

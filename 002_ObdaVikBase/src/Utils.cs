@@ -30,12 +30,12 @@ namespace ObdaVik.Base
 			return sb.ToString();
 		}
 
-		public static string ComputeFileHash( string value )
+		public static string ComputeFileHash( string fileName )
 		{
 			MD5 mymd5 = new MD5CryptoServiceProvider(); 
 
 			//fs has the data to be hashed
-			FileStream fs = System.IO.File.OpenRead(value);
+			FileStream fs = System.IO.File.OpenRead(fileName);
 
 			byte [] hash;
 			try

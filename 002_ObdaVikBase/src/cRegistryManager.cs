@@ -257,7 +257,7 @@ namespace ObdaVik.Base
 					string consolePath = Convert.ToString( kValue );
 					if (consolePath.Length > 0)
 					{
-						this.consolePath = Convert.ToString(kValue) + @"\obdavik.exe";
+						this.consolePath = consolePath + @"\obdavik.exe";
 					}
 				}
 

@@ -58,9 +58,9 @@ namespace ObdaVik.Base
 		public System.Drawing.Color cnColZonaDeRisco = Color.FromArgb(255, 204, 0);
 		public System.Drawing.Color cnColZonaPerigosa = Color.FromArgb(255, 72, 0);
 
-		public int cnLogFileMaxSize = 5;
-		public int cnMaxImgFiles = 25;
-		public int cnMaxMSNFiles = 3;
+		public int cnLogFileMaxSize = Default.LogFileMaxSize;
+		public int cnMaxImgFiles = Default.MaxImgFiles;
+		public int cnMaxMSNFiles = Default.MaxMSNFiles;
 		public int cnVersionAPPs = 1;
 		public int cnVersionURLs = 1;
 		public int cnVersionPCs = 1;
