@@ -9,6 +9,7 @@ using agToolBox;
 using System.Data;
 using ObdaVik.DataAccess;
 using ObdaVik.Common;
+using ObdaVik.Base;
 
 namespace ObdaVik.LogPanels
 {
@@ -108,7 +109,7 @@ namespace ObdaVik.LogPanels
 			// null.
 			this.lstAppLog.GetLineItem = new agListViewGetLineItem(this.lstAppLog_GetLineItem);
 
-			this.helpProvider.HelpNamespace = Application.StartupPath + @"\Ajuda da ObdaVik.chm";
+			this.helpProvider.HelpNamespace = Application.StartupPath + @"\" + nmValues.HelpFileName;
 		}
 		#endregion
 		#region Dispose
@@ -425,7 +426,7 @@ namespace ObdaVik.LogPanels
 			this.mnuASCEliminar.ShowShortcut = ((bool)(resources.GetObject("mnuASCEliminar.ShowShortcut")));
 			this.mnuASCEliminar.Text = resources.GetString("mnuASCEliminar.Text");
 			this.mnuASCEliminar.Visible = ((bool)(resources.GetObject("mnuASCEliminar.Visible")));
-			this.mnuASCEliminar.Click += new System.EventHandler(this.nuASCEliminar_Click);
+			this.mnuASCEliminar.Click += new System.EventHandler(this.mnuASCEliminar_Click);
 			// 
 			// panel4
 			// 
@@ -741,7 +742,7 @@ namespace ObdaVik.LogPanels
 			System.Windows.Forms.ListViewItem item;
 			string[] subItems = new string[9];
 			int classificacao;
-			Color afterState;
+			Color backColor;
 
 			if(row == null)
 			{
@@ -772,9 +773,9 @@ namespace ObdaVik.LogPanels
 				classificacao-= 100;
 			}
 
-			afterState = LogUtils.GetColorClassificacao(classificacao);
+			backColor = LogUtils.GetColorClassificacao(classificacao);
 
-			item = new System.Windows.Forms.ListViewItem(subItems,-1,this.lstAppLog.ForeColor,afterState,this.lstAppLog.Font);
+			item = new System.Windows.Forms.ListViewItem(subItems,-1,this.lstAppLog.ForeColor,backColor,this.lstAppLog.Font);
 			// SetClassificacao and EliminarRegistos read idAplicacao and idLogPrograma from this
 			// DataRow, so Tag must stay a DataRow.
 			item.Tag = actualRow;
@@ -929,7 +930,7 @@ namespace ObdaVik.LogPanels
 			}
 		}
 
-		private void nuASCEliminar_Click(object sender, System.EventArgs e)
+		private void mnuASCEliminar_Click(object sender, System.EventArgs e)
 		{
 			try
 			{

@@ -12,6 +12,7 @@ namespace ObdaVik.LogPanels
 
 	using ObdaVik.DataAccess;
 	using ObdaVik.Common;
+	using ObdaVik.Base;
 
 	using ObdaVik.Common.Base;
 
@@ -64,7 +65,7 @@ namespace ObdaVik.LogPanels
 			InitializeComponent();
             // This replaces the help file path from the resources with the path next to the
             // executable.
-            this.helpProvider.HelpNamespace = Application.StartupPath + "\\Ajuda da ObdaVik.chm";
+            this.helpProvider.HelpNamespace = Application.StartupPath + "\\" + nmValues.HelpFileName;
 		}
 		
 		/// <summary>

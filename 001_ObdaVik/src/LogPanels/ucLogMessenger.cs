@@ -8,6 +8,7 @@ using System.Reflection;
 
 using agToolBox;
 using ObdaVik.DataAccess;
+using ObdaVik.Base;
 
 using System.Text;
 
@@ -74,7 +75,7 @@ namespace ObdaVik.LogPanels
 			lstContacts.GetLineItem = new agListViewGetLineItem( lstContacts_GetLineItem );
 			lstConversations.GetLineItem = new agListViewGetLineItem( lstConversations_GetLineItem );
 
-			helpProvider.HelpNamespace = Application.StartupPath + "\\Ajuda da ObdaVik.chm";
+			helpProvider.HelpNamespace = Application.StartupPath + "\\" + nmValues.HelpFileName;
 		}
 
 		/// <summary> 
@@ -1021,30 +1022,30 @@ namespace ObdaVik.LogPanels
 			// button pushed there is no rating clause and every rating shows.
 			String filtro = "idUser in (1," + Convert.ToString( LogUtils.GetCurrentUserID() ) + ")";
 
-			bool first = false;
+			bool bFiltroAberto = false;
 			if( bVerdes )
 			{
 				filtro += " AND (Classificacao = 1";
-				first = true;
+				bFiltroAberto = true;
 			}
 			if( bAmarelos )
 			{
-				if( !first )
+				if( !bFiltroAberto )
 					filtro += " AND (Classificacao = 2";
 				else
 					filtro += " OR Classificacao = 2";
-				first = true;
+				bFiltroAberto = true;
 			}
 			if( bDesconhecidos )
 			{
-				if( !first )
+				if( !bFiltroAberto )
 					filtro += " AND (Classificacao = 0";
 				else
 					filtro += " OR Classificacao = 0";
-				first = true;
+				bFiltroAberto = true;
 			}
 			
-			if( first ) 
+			if( bFiltroAberto ) 
 				filtro += ")";
 
             this.lstContacts.RowFilter = filtro;
@@ -1246,14 +1247,12 @@ namespace ObdaVik.LogPanels
 			{
 				if( this.lstContacts.DataSource != null )
 				{
-                    DataTable ds = (this.lstContacts.DataSource) as DataTable;
-                    ds.Dispose();
+                    (this.lstContacts.DataSource as DataTable).Dispose();
                     this.lstContacts.DataSource = null;
 				}
 				if( this.lstConversations.DataSource != null )
 				{
-                    DataTable ds = (this.lstConversations.DataSource) as DataTable;
-					ds.Dispose();
+                    (this.lstConversations.DataSource as DataTable).Dispose();
 					this.lstConversations.DataSource = null;
 				}
 				this.rtbConversa.Rtf = "";
@@ -1267,11 +1266,10 @@ namespace ObdaVik.LogPanels
 				{
 					if( this.lstContacts.DataSource != null )
 					{
-						DataTable ds = (this.lstContacts.DataSource) as DataTable;
-						ds.Dispose();
+						(this.lstContacts.DataSource as DataTable).Dispose();
 					}
 
-					this.lstContacts.DataSource = (DataTable)tContacto;
+					this.lstContacts.DataSource = tContacto;
 				}
 
 				// Conversations are loaded from the date in frmMain's log summary onwards, for the
@@ -1281,10 +1279,9 @@ namespace ObdaVik.LogPanels
 				{
 					if( this.lstConversations.DataSource != null )
 					{
-						DataTable ds = (this.lstConversations.DataSource) as DataTable;
-						ds.Dispose();
+						(this.lstConversations.DataSource as DataTable).Dispose();
 					}
-					this.lstConversations.DataSource = (DataTable)tConversa;
+					this.lstConversations.DataSource = tConversa;
 				}
 
 				// The contact filter is applied again because the new data source carries no

@@ -11,6 +11,7 @@ using agToolBox;
 
 using ObdaVik.Common;
 using ObdaVik.DataAccess;
+using ObdaVik.Base;
 
 namespace ObdaVik.LogPanels
 {
@@ -72,7 +73,7 @@ namespace ObdaVik.LogPanels
 			lstWebPageLog.GetLineItem = new agListViewGetLineItem(lstWebPageLog_GetLineItem);
 			// Set after InitializeComponent, which assigns HelpNamespace from resources; this
 			// value replaces it with the help file in the application folder.
-			helpProvider.HelpNamespace = Application.StartupPath + @"\" + @"Ajuda da ObdaVik.chm";
+			helpProvider.HelpNamespace = Application.StartupPath + @"\" + nmValues.HelpFileName;
 			
 		}
 		
@@ -669,8 +670,7 @@ namespace ObdaVik.LogPanels
 		/// </summary>
 		private bool CheckSelection()
 		{
-			int n = lstWebPageLog.SelectedItems.Count;
-			if(n == 0)
+			if(lstWebPageLog.SelectedItems.Count == 0)
 			{
 				ResourceManager resources = new System.Resources.ResourceManager("ObdaVik.ObdaVikResources", System.Reflection.Assembly.GetExecutingAssembly());
 				MessageBox.Show(resources.GetString("ucLogWebPages_MsgNoRowSelected_Text"),Program.AppName,MessageBoxButtons.OK ,MessageBoxIcon.Warning);
@@ -1047,8 +1047,7 @@ namespace ObdaVik.LogPanels
 				// it is replaced.
 				if (lstWebPageLog.DataSource != null)
 				{
-					DataTable oldDt = (DataTable)lstWebPageLog.DataSource;
-					oldDt.Dispose();
+					((DataTable)lstWebPageLog.DataSource).Dispose();
 				}
 				lstWebPageLog.DataSource = dt;
 			}

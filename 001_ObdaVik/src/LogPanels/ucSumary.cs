@@ -3,6 +3,7 @@ namespace ObdaVik.LogPanels
 	using System.Windows.Forms;
 	using agToolBox;
 	using ObdaVik.Common;
+	using ObdaVik.Base;
 
 	public partial class ucSumary : System.Windows.Forms.UserControl
 	{
@@ -66,7 +67,7 @@ namespace ObdaVik.LogPanels
 			// StartupPath has no trailing separator, so the backslash is needed. The help file
 			// must sit beside the executable; the path is only used when help is requested, so a
 			// missing file does not fail here.
-			helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "\\Ajuda da ObdaVik.chm";
+			helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "\\" + nmValues.HelpFileName;
 		}
 
 		protected override void Dispose( bool disposing )
