@@ -435,8 +435,8 @@ namespace ObdaVik
             radImgANenhuma.Text = resources.GetString("radImgANenhuma.Text");
             radImgANenhuma.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radImgANenhuma.TextAlign")));
             radImgANenhuma.Visible = ((bool)(resources.GetObject("radImgANenhuma.Visible")));
-            radImgANenhuma.Click += new System.EventHandler(this.radImgANenhuma_CheckedChanged);
-            radImgANenhuma.CheckedChanged += new System.EventHandler(this.radImgANenhuma_CheckedChanged_1);
+            radImgANenhuma.Click += new System.EventHandler(this.radImgANenhuma_Click);
+            radImgANenhuma.CheckedChanged += new System.EventHandler(this.radImgANenhuma_CheckedChanged);
             panel9.AccessibleDescription = resources.GetString("panel9.AccessibleDescription");
             panel9.AccessibleName = resources.GetString("panel9.AccessibleName");
             panel9.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panel9.Anchor")));

@@ -215,7 +215,7 @@ namespace ObdaVik
 			this.tbbPJP.TextAlign = ((System.Windows.Forms.ToolBarTextAlign)(resources.GetObject("tbbPJP.TextAlign")));
 			this.tbbPJP.Visible = ((bool)(resources.GetObject("tbbPJP.Visible")));
 			this.tbbPJP.Wrappable = ((bool)(resources.GetObject("tbbPJP.Wrappable")));
-			this.tbbPJP.ButtonClick += new System.Windows.Forms.ToolBarButtonClickEventHandler(this.tbrPJP_ButtonClick);
+			this.tbbPJP.ButtonClick += new System.Windows.Forms.ToolBarButtonClickEventHandler(this.tbbPJP_ButtonClick);
 			
 			this.tbbPJPAdd.Enabled = ((bool)(resources.GetObject("tbbPJPAdd.Enabled")));
 			this.tbbPJPAdd.ImageIndex = ((int)(resources.GetObject("tbbPJPAdd.ImageIndex")));

@@ -283,7 +283,7 @@ namespace ObdaVik
 			this.radQI100.Text = resources.GetString("radQI100.Text");
 			this.radQI100.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radQI100.TextAlign")));
 			this.radQI100.Visible = ((bool)(resources.GetObject("radQI100.Visible")));
-			this.radQI100.CheckedChanged += new System.EventHandler(this.radQI100_Click);
+			this.radQI100.CheckedChanged += new System.EventHandler(this.radQI100_CheckedChanged);
 			// 
 			// radQI75
 			// 
@@ -314,7 +314,7 @@ namespace ObdaVik
 			this.radQI75.Text = resources.GetString("radQI75.Text");
 			this.radQI75.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radQI75.TextAlign")));
 			this.radQI75.Visible = ((bool)(resources.GetObject("radQI75.Visible")));
-			this.radQI75.CheckedChanged += new System.EventHandler(this.radQI75_Click);
+			this.radQI75.CheckedChanged += new System.EventHandler(this.radQI75_CheckedChanged);
 			// 
 			// radQI50
 			// 

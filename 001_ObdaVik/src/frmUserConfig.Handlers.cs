@@ -21,7 +21,7 @@ namespace ObdaVik
 			try
 			{
 				if(e.Button == tbbPJSAdd)
-					AddProgram((CurrentUser as tUserBase).idUser, 1);
+					AddProgram(CurrentUser.idUser, 1);
 				else if(e.Button == tbbPJSEliminar)
 					ChangeProgramsClassf(lstProgramasVe, 0);
 				else if(e.Button == tbbPJSRisco)
@@ -40,7 +40,7 @@ namespace ObdaVik
 			try
 			{
 				if(e.Button == tbbPJRAdd)
-					AddProgram((CurrentUser as tUserBase).idUser, 2);
+					AddProgram(CurrentUser.idUser, 2);
 				else if(e.Button == tbbPJREliminar)
 					ChangeProgramsClassf(lstProgramasA, 0);
 				else if(e.Button == tbbPJRSeguro)
@@ -54,12 +54,12 @@ namespace ObdaVik
 			}
 		}
 
-		private void tbrPJP_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)
+		private void tbbPJP_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)
 		{
 			try
 			{
 				if(e.Button == tbbPJPAdd)
-					AddProgram((CurrentUser as tUserBase).idUser, 3);
+					AddProgram(CurrentUser.idUser, 3);
 				else if(e.Button == tbbPJPEliminar)
 					ChangeProgramsClassf(lstProgramasV, 0);
 				else if(e.Button == tbbPJPSeguro)
@@ -79,12 +79,12 @@ namespace ObdaVik
 				return;
 			if(idUser == 0)
 				idUser = SaveNewUser();
-			tAplicacao __tmp = new tAplicacao();
-			__tmp.idUser = idUser;
-			__tmp.ProgName = System.IO.Path.GetFileName(ofdSelectFile.FileName);
-			__tmp.ProgHash = Utils.ComputeFileHash(ofdSelectFile.FileName);
-			__tmp.Classificacao = classificacao;
-			DB.Instance.tAplicacaoData.OnlineUpdate(__tmp);
+			tAplicacao newApp = new tAplicacao();
+			newApp.idUser = idUser;
+			newApp.ProgName = System.IO.Path.GetFileName(ofdSelectFile.FileName);
+			newApp.ProgHash = Utils.ComputeFileHash(ofdSelectFile.FileName);
+			newApp.Classificacao = classificacao;
+			DB.Instance.tAplicacaoData.OnlineUpdate(newApp);
 			RefreshPrograms();
 		}
 
@@ -136,11 +136,11 @@ namespace ObdaVik
 		{
 			if(userID == 0)
 				userID = SaveNewUser();
-			tURL __tmp = new tURL();
-			__tmp.idUser = userID;
-			__tmp.URL = URL;
-			__tmp.Classificacao = Classificacao;
-			if(DB.Instance.tURLData.OnlineUpdate(__tmp))
+			tURL newURL = new tURL();
+			newURL.idUser = userID;
+			newURL.URL = URL;
+			newURL.Classificacao = Classificacao;
+			if(DB.Instance.tURLData.OnlineUpdate(newURL))
 				RefreshURLs();
 		}
 
@@ -188,7 +188,7 @@ namespace ObdaVik
 					return;
 				}
 
-				this.InserirURL(edtURL.Text, (this.CurrentUser as tUserBase).idUser, 3);
+				this.InserirURL(edtURL.Text, this.CurrentUser.idUser, 3);
 				edtURL.SelectAll();
 				edtURL.Focus();
 			}
@@ -240,7 +240,7 @@ namespace ObdaVik
 					return;
 				}
 
-				this.InserirURL(edtUrlPermitido.Text, (this.CurrentUser as tUserBase).idUser, 1);
+				this.InserirURL(edtUrlPermitido.Text, this.CurrentUser.idUser, 1);
 				edtUrlPermitido.SelectAll();
 				edtUrlPermitido.Focus();
 			}
@@ -285,11 +285,11 @@ namespace ObdaVik
 		{
 			if(userID == 0)
 				userID = SaveNewUser();
-			tPalChave __tmp = new tPalChave();
-			__tmp.idUser = userID;
-			__tmp.Palavra = Palavra;
-			__tmp.Classificacao = Classificacao;
-			if(DB.Instance.tPalChaveData.OnlineUpdate(__tmp))
+			tPalChave newPalavra = new tPalChave();
+			newPalavra.idUser = userID;
+			newPalavra.Palavra = Palavra;
+			newPalavra.Classificacao = Classificacao;
+			if(DB.Instance.tPalChaveData.OnlineUpdate(newPalavra))
 				this.RefreshKeywords();
 		}
 
@@ -330,7 +330,7 @@ namespace ObdaVik
 					return;
 				}
 				
-				this.InserirPalavra(edtPalavraV.Text, (this.CurrentUser as tUserBase).idUser, 3);
+				this.InserirPalavra(edtPalavraV.Text, this.CurrentUser.idUser, 3);
 				edtPalavraV.SelectAll();
 				edtPalavraV.Focus();
 			}
@@ -566,13 +566,13 @@ namespace ObdaVik
 				CurrentUser.ImgQualidade = 60;
 		}
 
-		private void radQI75_Click(object sender, System.EventArgs e)
+		private void radQI75_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if(radQI75.Checked)
 				CurrentUser.ImgQualidade = 75;
 		}
 
-		private void radQI100_Click(object sender, System.EventArgs e)
+		private void radQI100_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if(radQI100.Checked)
 				CurrentUser.ImgQualidade = 100;
@@ -629,12 +629,12 @@ namespace ObdaVik
 			CurrentUser.ImgAAccao = radImgAFecharJanela.Checked ? 1 : 0;
 		}
 
-		private void radImgANenhuma_CheckedChanged(object sender, System.EventArgs e)
+		private void radImgANenhuma_Click(object sender, System.EventArgs e)
 		{
 			radImgAFecharJanela_CheckedChanged(sender, e);
 		}
 
-		private void radImgANenhuma_CheckedChanged_1(object sender, System.EventArgs e)
+		private void radImgANenhuma_CheckedChanged(object sender, System.EventArgs e)
 		{
 			radImgAFecharJanela_CheckedChanged(sender, e);
 		}
@@ -663,12 +663,12 @@ namespace ObdaVik
 			CurrentUser.ImgVAccao = radImgVFecharJanela.Checked ? 1 : 0;
 		}
 
-		private void radImgVNenhuma_CheckedChanged(object sender, System.EventArgs e)
+		private void radImgVNenhuma_Click(object sender, System.EventArgs e)
 		{
 			radImgVFecharJanela_CheckedChanged(sender, e);
 		}
 
-		private void radImgVNenhuma_CheckedChanged_1(object sender, System.EventArgs e)
+		private void radImgVNenhuma_CheckedChanged(object sender, System.EventArgs e)
 		{
 			radImgVFecharJanela_CheckedChanged(sender, e);
 		}

@@ -691,8 +691,8 @@ namespace ObdaVik
             this.radImgVNenhuma.Text = manager.GetString("radImgVNenhuma.Text");
             this.radImgVNenhuma.TextAlign = ((ContentAlignment)(manager.GetObject("radImgVNenhuma.TextAlign")));
             this.radImgVNenhuma.Visible = ((bool)(manager.GetObject("radImgVNenhuma.Visible")));
-            this.radImgVNenhuma.Click += new EventHandler(this.radImgVNenhuma_CheckedChanged);
-            this.radImgVNenhuma.CheckedChanged += new EventHandler(this.radImgVNenhuma_CheckedChanged_1);
+            this.radImgVNenhuma.Click += new EventHandler(this.radImgVNenhuma_Click);
+            this.radImgVNenhuma.CheckedChanged += new EventHandler(this.radImgVNenhuma_CheckedChanged);
             // 
             // chkCapImgV
             // 
