@@ -281,8 +281,8 @@ namespace ObdaVik
 		[STAThread]
 		static void Main()
 		{
-			bool deactivateNMS = false;
-			bool configChanged = false;
+			bool restartAgent = false;
+			bool valuesLoaded = false;
 			IntPtr executionMutex = IntPtr.Zero;
 
 			Application.EnableVisualStyles();
@@ -358,7 +358,7 @@ namespace ObdaVik
 				ObdaVik.DataAccess.DB.DataFilePath = nmValues.Instance.cnDataFilePath;
 				nmValues.Instance.LoadValues ();
 				
-				configChanged = true;
+				valuesLoaded = true;
 				
 				if (nmValues.Instance.cnVersionApplication != Program.appVersion)
 				{
@@ -386,7 +386,7 @@ namespace ObdaVik
 									MessageBoxIcon.Question);
 								if (dlgRes == DialogResult.Yes)
 								{
-									Process.Start (string.Format("http://downloads.example/Members/downloadconsole.aspx?app={0}", nmValues.Instance.cnVersionApplication));
+									Process.Start (string.Format(nmValues.cnDownloadConsoleURL, nmValues.Instance.cnVersionApplication));
 								}
 							}
 						}
@@ -398,7 +398,7 @@ namespace ObdaVik
 							MessageBoxIcon.Question);
 						if (dlgRes == DialogResult.Yes)
 						{
-								Process.Start (string.Format("http://downloads.example/Members/downloadconsole.aspx?app={0}", nmValues.Instance.cnVersionApplication));
+								Process.Start (string.Format(nmValues.cnDownloadConsoleURL, nmValues.Instance.cnVersionApplication));
 						}
 					}
 					return;
@@ -415,7 +415,7 @@ namespace ObdaVik
 				Application.Run(frmMain.Instance);
 		
 				if(frmMain.Instance.DialogResult == DialogResult.Yes)
-					deactivateNMS = true;
+					restartAgent = true;
 					
 				frmMain.Finalize();
 
@@ -431,7 +431,7 @@ namespace ObdaVik
 			finally
 			{
 				// Terminate registry garbage collector
-				if(configChanged)
+				if(valuesLoaded)
 				{
 					cRegistryManager.Finalize();
 					nmValues.Instance.LastDate = DateTime.Now;
@@ -451,7 +451,7 @@ namespace ObdaVik
 				catch
 				{}
 				
-				if(configChanged)
+				if(valuesLoaded)
 				{
 					if(uninstall)
 					{
@@ -482,12 +482,12 @@ namespace ObdaVik
 					// Always finalize here
 					UpdateManager.Finalize();
 
-					// Deactivate our service, if user requested
-					if(deactivateNMS)
+					// Start the monitoring agent again, if user requested
+					if(restartAgent)
 					{
 						try
 						{
-							Process.Start ("srvcnmm.exe");
+							Process.Start (nmValues.AgentPath);
 						}
 						catch(Exception)
 						{

@@ -135,24 +135,24 @@ namespace ObdaVik
 				return;
 			}
 
-            ObdaVik.update.obdavik.eu.ObdaVikServer updates = new ObdaVik.update.obdavik.eu.ObdaVikServer();
-            updates.BeginGetUpdateList
+            ObdaVik.update.obdavik.eu.ObdaVikServer serverComponent = new ObdaVik.update.obdavik.eu.ObdaVikServer();
+            serverComponent.BeginGetUpdateList
 			(nmValues.Instance.cnSerialNumber, 
 				nmValues.Instance.cnActivationCode,
 				nmValues.Instance.cnVersionApplication,
 				nmValues.Instance.cnVersionAPPs,
 				nmValues.Instance.cnVersionURLs,
-				new AsyncCallback(UpdateFileDCC), null);
+				new AsyncCallback(UpdateListDownload), null);
         }
 
-        private void UpdateFileDCC( System.IAsyncResult result )
+        private void UpdateListDownload( System.IAsyncResult result )
         {
             try
             {
                 // The web call completes on a pool thread; the controls are filled on their own thread.
                 if (this.InvokeRequired)
                 {
-                    this.BeginInvoke(new AsyncCallback(UpdateFileDCC), new object[] { result });
+                    this.BeginInvoke(new AsyncCallback(UpdateListDownload), new object[] { result });
                     return;
                 }
 

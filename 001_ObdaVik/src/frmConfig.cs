@@ -183,7 +183,7 @@ namespace ObdaVik
 			this.lblCopyright.Text= string.Format(res.GetString("frmConfig_VersionCopyRight_Text"), Program.Version);			
 
 			// The help file is looked up next to the executable, not in the working directory.
-			this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "\\Ajuda da ObdaVik.chm";
+			this.helpProvider.HelpNamespace = System.Windows.Forms.Application.StartupPath + "\\" + nmValues.HelpFileName;
 
 		}
 

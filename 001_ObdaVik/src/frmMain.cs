@@ -63,7 +63,7 @@ namespace ObdaVik
 			// selection handler refreshes no panel. frmMain_Load shows the summary later.
 			ActualizaListaUtilizadores();
 			// We will put the .chm in the same folder than the application
-			helpProvider.HelpNamespace = Application.StartupPath + "\\Ajuda da ObdaVik.chm";
+			helpProvider.HelpNamespace = Application.StartupPath + "\\" + nmValues.HelpFileName;
 			//
 			System.Resources.ResourceManager rMan = new System.Resources.ResourceManager("ObdaVik.ObdaVikResources",System.Reflection.Assembly.GetExecutingAssembly());
 			// The resource text must contain a {0} placeholder for Program.Version.
@@ -1311,7 +1311,7 @@ namespace ObdaVik
 			this.aibUpdate.TabIndex = ((int)(resources.GetObject("aibUpdate.TabIndex")));
 			this.toolTip.SetToolTip(this.aibUpdate, resources.GetString("aibUpdate.ToolTip"));
 			this.aibUpdate.Visible = ((bool)(resources.GetObject("aibUpdate.Visible")));
-			this.aibUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
+			this.aibUpdate.Click += new System.EventHandler(this.aibUpdate_Click);
 			// 
 			// panUpdate
 			// 
@@ -1942,8 +1942,7 @@ namespace ObdaVik
 				// text.
 				if(lstUsers.SelectedIndices != null && lstUsers.SelectedIndices.Count > 0)
 				{
-					int ind = lstUsers.SelectedIndices[0];
-					SetCurrentUser(ind);
+					SetCurrentUser(lstUsers.SelectedIndices[0]);
 				}
 				else
 				{
@@ -2344,7 +2343,7 @@ namespace ObdaVik
             }
         }
 
-        private void btnUpdate_Click(object sender, System.EventArgs e)
+        private void aibUpdate_Click(object sender, System.EventArgs e)
         {
             // The blinking is stopped and the button hidden before the update dialog opens.
             aibUpdate.Visible = false;

@@ -251,7 +251,7 @@ namespace ObdaVik.Tests
 						Assert.True(TestUi.Until(() => button.Visible));
 						Assert.Equal("1 update available (Filter 2)", TestUi.Get<ToolTip>(m, "toolTip").GetToolTip(button));
 
-						TestUi.Answering(() => TestUi.Call(m, "btnUpdate_Click", m, EventArgs.Empty), delegate(Form f)
+						TestUi.Answering(() => TestUi.Call(m, "aibUpdate_Click", m, EventArgs.Empty), delegate(Form f)
 						{
 							if (TestUi.Get<Label>(f, "lblStatus").Text != "The updates were installed.")
 								return;
